@@ -1,0 +1,8 @@
+namespace MathEval
+{
+    enum NumberType
+    {
+        Integer,
+        FloatingPoint
+    }
+}
